@@ -4,7 +4,6 @@ using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 
 /// <summary>
 /// Option that steps through the named integer choices in Values. Selected holds the current

@@ -12,7 +12,7 @@ public abstract class SR : Il2CppSystem.Object {
         *ptr = IL2CPP.ManagedStringToIl2Cpp(resourceFormat);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(p1);
         // Static method, so no instance pointer.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Format_Internal_Static_String_String_Object_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Format_Internal_Static_String_String_Object_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Checked before the result is read, so a native failure surfaces as an exception instead
         // of converting a missing string.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -24,7 +24,7 @@ public class XAttributeValuePropertyDescriptor : XPropertyDescriptor<Il2CppSyste
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XAttributeValuePropertyDescriptor>.NativeClassPtr))
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exc);
         // Surfaces a native constructor failure as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -37,7 +37,7 @@ public class XAttributeValuePropertyDescriptor : XPropertyDescriptor<Il2CppSyste
             IntPtr exc = default;
             // Virtual lookup on the actual object, so a subclass's IsReadOnly is the one that
             // runs.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), this.Pointer, (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), this.Pointer, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result comes back boxed; the bool is read from inside the box.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -50,7 +50,7 @@ public class XAttributeValuePropertyDescriptor : XPropertyDescriptor<Il2CppSyste
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(component);
         IntPtr exc = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), this.Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), this.Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Zero means null; any other result goes through the pool so one native object keeps one
         // wrapper.
@@ -65,7 +65,7 @@ public class XAttributeValuePropertyDescriptor : XPropertyDescriptor<Il2CppSyste
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(component);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), this.Pointer, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), this.Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public override unsafe void OnChanged(Il2CppSystem.Object sender, Il2CppSystem.Xml.Linq.XObjectChangeEventArgs args)
@@ -76,7 +76,7 @@ public class XAttributeValuePropertyDescriptor : XPropertyDescriptor<Il2CppSyste
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), this.Pointer, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), this.Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>

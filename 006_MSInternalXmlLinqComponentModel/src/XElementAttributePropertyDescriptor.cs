@@ -23,7 +23,7 @@ public class XElementAttributePropertyDescriptor : XPropertyDescriptor<Il2CppSys
 		IntPtr exc = default;
 		// The native constructor must run after allocation; the allocation alone leaves native
 		// fields at their zero defaults.
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		// A native exception is captured into exc rather than unwinding through managed frames, so
 		// it must be rethrown here or it would be silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -44,7 +44,7 @@ public class XElementAttributePropertyDescriptor : XPropertyDescriptor<Il2CppSys
 		// The method is resolved against the object's runtime class, so a native subclass override
 		// runs instead of this class's own body.
 		var il2cppMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0);
-		var ptr = IL2CPP.il2cpp_runtime_invoke(il2cppMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exc);
+		var ptr = IL2CPP.il2cpp_runtime_invoke(il2cppMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return means the native call produced null; any other pointer is wrapped through
 		// the object pool rather than constructed directly.
@@ -60,7 +60,7 @@ public class XElementAttributePropertyDescriptor : XPropertyDescriptor<Il2CppSys
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
 		IntPtr exc = default;
 		var il2cppMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0);
-		_ = IL2CPP.il2cpp_runtime_invoke(il2cppMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(il2cppMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -73,7 +73,7 @@ public class XElementAttributePropertyDescriptor : XPropertyDescriptor<Il2CppSys
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
 		IntPtr exc = default;
 		var il2cppMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnChanging_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0);
-		_ = IL2CPP.il2cpp_runtime_invoke(il2cppMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(il2cppMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -148,7 +148,7 @@ public class XElementAttributePropertyDescriptor : XPropertyDescriptor<Il2CppSys
 			// Unlike the outer methods, this call is not dispatched virtually, since the nested
 			// class is sealed.
 			var il2cppMethod = NativeMethodInfoPtr__GetValue_b__3_0_Internal_XAttribute_XElement_XName_0;
-			var ptr = IL2CPP.il2cpp_runtime_invoke(il2cppMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exc);
+			var ptr = IL2CPP.il2cpp_runtime_invoke(il2cppMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Xml.Linq.XAttribute>(ptr);
 		}
@@ -177,7 +177,7 @@ public class XElementAttributePropertyDescriptor : XPropertyDescriptor<Il2CppSys
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XElementAttributePropertyDescriptor.__c>.NativeClassPtr))
 		{
 			IntPtr exc = default;
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -24,7 +24,7 @@ public class XElementValuePropertyDescriptor : XPropertyDescriptor<Il2CppSystem.
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XElementValuePropertyDescriptor>.NativeClassPtr))
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exc);
         // Turns a native exception captured in exc into a managed throw; skipping this would let a
         // failed call pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -39,7 +39,7 @@ public class XElementValuePropertyDescriptor : XPropertyDescriptor<Il2CppSystem.
             IntPtr exc = default;
             // The method is looked up on the object's own class, so a native override of
             // IsReadOnly runs instead of this class's base entry.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), this.Pointer, (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), this.Pointer, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns a boxed bool; unboxing reads the raw value from inside the
             // box.
@@ -54,7 +54,7 @@ public class XElementValuePropertyDescriptor : XPropertyDescriptor<Il2CppSystem.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(component);
         IntPtr exc = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), this.Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), this.Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero result means the native side returned null; anything else is wrapped through the
         // pool so the same native object maps to a shared proxy.
@@ -68,7 +68,7 @@ public class XElementValuePropertyDescriptor : XPropertyDescriptor<Il2CppSystem.
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(component);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), this.Pointer, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), this.Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public override unsafe void OnChanged(Il2CppSystem.Object sender, Il2CppSystem.Xml.Linq.XObjectChangeEventArgs args)
@@ -79,7 +79,7 @@ public class XElementValuePropertyDescriptor : XPropertyDescriptor<Il2CppSystem.
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), this.Pointer, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), this.Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>

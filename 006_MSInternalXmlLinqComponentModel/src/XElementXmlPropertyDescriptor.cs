@@ -21,7 +21,7 @@ public class XElementXmlPropertyDescriptor : XPropertyDescriptor<Il2CppSystem.Xm
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XElementXmlPropertyDescriptor>.NativeClassPtr))
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exc);
         // Rethrows any exception the native constructor reported.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -33,7 +33,7 @@ public class XElementXmlPropertyDescriptor : XPropertyDescriptor<Il2CppSystem.Xm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(component);
         IntPtr exc = default;
         // Looked up on the object's own class so that native overrides are honoured.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), this.Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), this.Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero result becomes null; otherwise the result is wrapped as a general object, and the
         // caller casts it.
@@ -47,7 +47,7 @@ public class XElementXmlPropertyDescriptor : XPropertyDescriptor<Il2CppSystem.Xm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), this.Pointer, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), this.Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>

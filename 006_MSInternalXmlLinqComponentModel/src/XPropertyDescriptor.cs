@@ -55,7 +55,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
     System.IntPtr exc = new System.IntPtr();
     // The native constructor is called directly, not through virtual lookup, because constructors
     // do not dispatch.
-    IL2CPP.il2cpp_runtime_invoke(XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
     // A native exception stored in exc is rethrown here as a managed exception. The object then
     // stays allocated but not constructed.
     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -71,7 +71,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
       void** parms = (void**) null;
       // The override is looked up on the object's runtime class, so a native subclass's version
       // runs instead of this class's slot.
-      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_ComponentType_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), parms, ref exc);
+      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_ComponentType_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), parms, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A zero result means the native property returned null. Any other value is handed out as a
       // pooled managed wrapper.
@@ -87,7 +87,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
       System.IntPtr exc = new System.IntPtr();
       void** parms = (void**) null;
       // The runtime returns value types boxed, so the bool is read by unboxing the result.
-      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), parms, ref exc);
+      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), parms, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The result is read without a null check, so the native getter must return a boxed bool.
       return *(bool*) ((void*) IL2CPP.il2cpp_object_unbox(num));
@@ -101,7 +101,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       System.IntPtr exc = new System.IntPtr();
       void** parms = (void**) null;
-      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_PropertyType_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), parms, ref exc);
+      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_PropertyType_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), parms, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return num == System.IntPtr.Zero ? (Il2CppSystem.Type) null : Il2CppObjectPool.Get<Il2CppSystem.Type>(num);
     }
@@ -114,7 +114,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       System.IntPtr exc = new System.IntPtr();
       void** parms = (void**) null;
-      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_SupportsChangeEvents_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), parms, ref exc);
+      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_SupportsChangeEvents_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), parms, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(bool*) ((void*) IL2CPP.il2cpp_object_unbox(num));
     }
@@ -131,7 +131,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
     System.IntPtr exc = new System.IntPtr();
     // The same handler and component must later be given to RemoveValueChanged to undo this
     // subscription, as matching is done on the native side.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_AddValueChanged_Public_Virtual_Void_Object_EventHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_AddValueChanged_Public_Virtual_Void_Object_EventHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
     // Any native error is raised only after the call returns, so a failed subscription still
     // surfaces as a managed exception.
     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -144,7 +144,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
     *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) component);
     System.IntPtr exc = new System.IntPtr();
     // Only the component is passed. The boxed bool result is unboxed below.
-    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_CanResetValue_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, ref exc);
+    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_CanResetValue_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     return *(bool*) ((void*) IL2CPP.il2cpp_object_unbox(num));
   }
@@ -156,7 +156,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
     *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) component);
     intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) handler);
     System.IntPtr exc = new System.IntPtr();
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_RemoveValueChanged_Public_Virtual_Void_Object_EventHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_RemoveValueChanged_Public_Virtual_Void_Object_EventHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -167,7 +167,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
     *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) component);
     System.IntPtr exc = new System.IntPtr();
     // The reset is carried out entirely on the native side against the given component.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_ResetValue_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_ResetValue_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -182,7 +182,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
     System.IntPtr exc = new System.IntPtr();
     // Whether a read-only property or a wrong value type is rejected is decided by the native
     // implementation. Its error reaches the caller through exc.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -193,7 +193,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
     *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) component);
     System.IntPtr exc = new System.IntPtr();
     // Dispatches virtually, so a native override can change the serialization answer.
-    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_ShouldSerializeValue_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, ref exc);
+    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_ShouldSerializeValue_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     return *(bool*) ((void*) IL2CPP.il2cpp_object_unbox(num));
   }
@@ -210,7 +210,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
     *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) sender);
     intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) args);
     System.IntPtr exc = new System.IntPtr();
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_OnChanged_Protected_Virtual_New_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_OnChanged_Protected_Virtual_New_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -226,7 +226,7 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
     intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) args);
     System.IntPtr exc = new System.IntPtr();
     // Virtual lookup ensures a native override of the changing handler is the one invoked.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_OnChanging_Protected_Virtual_New_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_OnChanging_Protected_Virtual_New_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 

@@ -25,7 +25,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		{
 			IntPtr intPtr = IntPtr.Zero;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(XTypeDescriptionProvider<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(XTypeDescriptionProvider<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			// A native exception is caught in intPtr and rethrown here as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -42,7 +42,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(instance);
 			// Resolved through the object's virtual table so a native override of
 			// GetTypeDescriptor is the one that runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XTypeDescriptionProvider<T>.NativeMethodInfoPtr_GetTypeDescriptor_Public_Virtual_ICustomTypeDescriptor_Type_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XTypeDescriptionProvider<T>.NativeMethodInfoPtr_GetTypeDescriptor_Public_Virtual_ICustomTypeDescriptor_Type_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero result maps to null; anything else comes back as a pooled managed wrapper.
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ICustomTypeDescriptor>(intPtr2);

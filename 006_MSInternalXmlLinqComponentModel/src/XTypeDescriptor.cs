@@ -28,7 +28,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(parent);
-			IL2CPP.il2cpp_runtime_invoke(XTypeDescriptor<T>.NativeMethodInfoPtr__ctor_Public_Void_ICustomTypeDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(XTypeDescriptor<T>.NativeMethodInfoPtr__ctor_Public_Void_ICustomTypeDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Any exception thrown by the native constructor surfaces here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -40,7 +40,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			void** ptr = null;
 			// Looked up through the virtual table per call so a native subclass's override is
 			// honoured.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XTypeDescriptor<T>.NativeMethodInfoPtr_GetProperties_Public_Virtual_PropertyDescriptorCollection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XTypeDescriptor<T>.NativeMethodInfoPtr_GetProperties_Public_Virtual_PropertyDescriptorCollection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero native result becomes null rather than an empty collection.
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PropertyDescriptorCollection>(intPtr2);
@@ -58,7 +58,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(attributes);
 			// Same virtual dispatch as the parameterless overload, but resolved with the separate
 			// method pointer for this signature.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XTypeDescriptor<T>.NativeMethodInfoPtr_GetProperties_Public_Virtual_PropertyDescriptorCollection_Il2CppReferenceArray_1_Attribute_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XTypeDescriptor<T>.NativeMethodInfoPtr_GetProperties_Public_Virtual_PropertyDescriptorCollection_Il2CppReferenceArray_1_Attribute_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PropertyDescriptorCollection>(intPtr2);
 		}

@@ -1,6 +1,5 @@
 using UnityEngine;
 using ItchTools;
-using Il2CppInterop.Runtime.Attributes;
 using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 

@@ -1,7 +1,7 @@
 using System;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Runtime;
-using UnhollowerBaseLib.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Common.Attributes;
 namespace Il2CppSystem.Runtime.Serialization
 {
     [ObfuscatedName("<Module>")]
@@ -12,7 +12,7 @@ namespace Il2CppSystem.Runtime.Serialization
             // Resolves the native class by assembly file, empty namespace and name "<Module>"; the
             // stored pointer is what the Il2CppType lookup below reads, so it must be set before
             // any use.
-            Il2CppClassPointerStore<ClassCompilerGeneratedPrivate25>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("System.Runtime.Serialization.dll", "", "<Module>");
+            Il2CppClassPointerStore<ClassCompilerGeneratedPrivate25>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("System.Runtime.Serialization.dll", "", "<Module>");
         }
         
         /// <summary>
@@ -20,6 +20,6 @@ namespace Il2CppSystem.Runtime.Serialization
         /// </summary>
         public ClassCompilerGeneratedPrivate25(IntPtr pointer) : base(pointer) {}
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-        public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ClassCompilerGeneratedPrivate25>.NativeClassPtr));
+        public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ClassCompilerGeneratedPrivate25>.NativeClassPtr));
     }
 }

@@ -18,7 +18,7 @@ namespace Il2CppSystem.Xml.Linq
             // StreamingContext is a value type. The native method expects a pointer to its unboxed
             // data, not to the boxed wrapper, so a null context throws here before the call.
             ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            IL2CPP.il2cpp_runtime_invoke(NameSerializer.NativeMethodInfoPtr__ctor_Private_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NameSerializer.NativeMethodInfoPtr__ctor_Private_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         public unsafe Il2CppSystem.Object System_Runtime_Serialization_IObjectReference_GetRealObject(Il2CppSystem.Runtime.Serialization.StreamingContext context)
@@ -29,7 +29,7 @@ namespace Il2CppSystem.Xml.Linq
             nint intPtr = 0;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NameSerializer.NativeMethodInfoPtr_System_Runtime_Serialization_IObjectReference_GetRealObject_Private_Virtual_Final_New_Object_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NameSerializer.NativeMethodInfoPtr_System_Runtime_Serialization_IObjectReference_GetRealObject_Private_Virtual_Final_New_Object_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             nint intPtr3 = intPtr2;
             Il2CppSystem.Object result;
@@ -52,7 +52,7 @@ namespace Il2CppSystem.Xml.Linq
             void** ptr = stackalloc void*[2];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
             ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-            IL2CPP.il2cpp_runtime_invoke(NameSerializer.NativeMethodInfoPtr_System_Runtime_Serialization_ISerializable_GetObjectData_Private_Virtual_Final_New_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NameSerializer.NativeMethodInfoPtr_System_Runtime_Serialization_ISerializable_GetObjectData_Private_Virtual_Final_New_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         /// <summary>
