@@ -75,6 +75,57 @@ public partial class Itcher : Il2CppSystem.Object
     }
 
     /// <summary>
+    /// Both ids go to native code by address, in the order the native method takes them.
+    /// </summary>
+    public unsafe Il2CppSystem.Collections.IEnumerator GetDownloadKeysWithUserId(int gameId, int userId, Il2CppSystem.Action<ItcherDownloadKeysResult> onComplete)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IntPtr* intPtr2 = stackalloc IntPtr[3];
+        *intPtr2 = (IntPtr)(&gameId);
+        (intPtr2 + 1)[0] = (IntPtr)(&userId);
+        (intPtr2 + 2)[0] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDownloadKeysWithUserId_Public_IEnumerator_Int32_Int32_Action_1_ItcherDownloadKeysResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr4 = intPtr3;
+        Il2CppSystem.Collections.IEnumerator result = ((intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr4));
+        return result;
+    }
+
+    public unsafe Il2CppSystem.Collections.IEnumerator GetPurchasesWithUserId(int gameId, int userId, Il2CppSystem.Action<ItcherPurchasesResult> onComplete)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IntPtr* intPtr2 = stackalloc IntPtr[3];
+        *intPtr2 = (IntPtr)(&gameId);
+        (intPtr2 + 1)[0] = (IntPtr)(&userId);
+        (intPtr2 + 2)[0] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPurchasesWithUserId_Public_IEnumerator_Int32_Int32_Action_1_ItcherPurchasesResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr4 = intPtr3;
+        Il2CppSystem.Collections.IEnumerator result = ((intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr4));
+        return result;
+    }
+
+    /// <summary>
+    /// The email goes as a native string, the game id by address.
+    /// </summary>
+    public unsafe Il2CppSystem.Collections.IEnumerator GetPurchasesWithEmail(string email, int gameId, Il2CppSystem.Action<ItcherPurchasesResult> onComplete)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IntPtr* intPtr2 = stackalloc IntPtr[3];
+        *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(email);
+        (intPtr2 + 1)[0] = (IntPtr)(&gameId);
+        (intPtr2 + 2)[0] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPurchasesWithEmail_Public_IEnumerator_String_Int32_Action_1_ItcherPurchasesResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr4 = intPtr3;
+        Il2CppSystem.Collections.IEnumerator result = ((intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr4));
+        return result;
+    }
+
+    /// <summary>
     /// Arguments go to native code in declaration order, url first and then onComplete. The url is
     /// converted to a native string before the call.
     /// </summary>
