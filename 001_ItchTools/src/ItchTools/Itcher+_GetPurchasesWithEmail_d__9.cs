@@ -134,6 +134,19 @@ public partial class Itcher
         {
         }
 
+        /// <summary>
+        /// Allocates the native state machine, then runs its constructor with the initial state.
+        /// </summary>
+        public unsafe _GetPurchasesWithEmail_d__9(int __1__state)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Itcher._GetPurchasesWithEmail_d__9>.NativeClassPtr))
+        {
+            IntPtr intPtr;
+            IntPtr* intPtr2 = stackalloc IntPtr[1];
+            *intPtr2 = (IntPtr)(&__1__state);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         public unsafe int __1__state
         {
             get
