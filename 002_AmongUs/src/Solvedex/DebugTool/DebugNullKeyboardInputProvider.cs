@@ -26,6 +26,21 @@ public class DebugNullKeyboardInputProvider(nint pointer) : Il2CppSystem.Object(
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	/// <summary>
+	/// Hands the text, its length limit and the callback to the native method; the text goes as a
+	/// native string and the length by address.
+	/// </summary>
+	public unsafe void GetText(string text, int length, Il2CppSystem.Action<string> callback)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* args = stackalloc nint[3];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
+		args[1] = (nint)(&length);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(callback);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetText_Public_Virtual_Final_New_Void_String_Int32_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static DebugNullKeyboardInputProvider()
 	{
 		Il2CppClassPointerStore<DebugNullKeyboardInputProvider>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Solvedex.DebugTool", "DebugNullKeyboardInputProvider");
