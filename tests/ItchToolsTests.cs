@@ -21,6 +21,8 @@ public unsafe class ItchToolsTests
 
     internal static IntPtr Str(string s) => IL2CPP.ManagedStringToIl2Cpp(s);
 
+    internal static IntPtr ClassOf(Type proxy) => (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(proxy).GetField("NativeClassPtr").GetValue(null);
+
     private static Itcher NewItcher()
     {
         Native.On(ItcherClass, 100663306, (self, args) => IntPtr.Zero);
@@ -114,7 +116,7 @@ public unsafe class ItchToolsTests
     [MemberData(nameof(Iterators))]
     public void CoroutineRunsThroughItsIteratorProxy(Type iterator, int ctorToken)
     {
-        var klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(iterator).GetField("NativeClassPtr").GetValue(null);
+        var klass = ClassOf(iterator);
         ref int state(IntPtr self) => ref Native.Field<int>(self, klass, "<>1__state");
         var yielded = New<Il2CppSystem.Object>();
         var log = new List<string>();

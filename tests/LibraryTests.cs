@@ -18,8 +18,6 @@ using Object = Il2CppSystem.Object;
 
 public unsafe class LibraryTests
 {
-    private static IntPtr ClassOf(Type proxy) => (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(proxy).GetField("NativeClassPtr").GetValue(null);
-
     [Fact]
     public void CompilerGeneratedClassesGiveTheTypeOfTheirBoundClass()
     {
