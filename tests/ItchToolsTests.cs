@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Epic.OnlineServices;
 using Epic.OnlineServices.RTCAdmin;
 using Il2CppInterop.Runtime;
@@ -93,14 +94,18 @@ public unsafe class ItchToolsTests
         }, calls);
     }
 
-    public static TheoryData<Type, int> Iterators => new()
+    public static TheoryData<Type, int, string> Iterators => new()
     {
-        { typeof(Itcher._GetMe_d__6), 100663312 },
-        { typeof(Itcher._GetDownloadKeysWithUserId_d__7), 100663318 },
-        { typeof(Itcher._GetPurchasesWithUserId_d__8), 100663324 },
-        { typeof(Itcher._GetPurchasesWithEmail_d__9), 100663330 },
-        { typeof(Itcher._GetPurchasesInternal_d__10), 100663336 },
+        { typeof(Itcher._GetMe_d__6), 100663312, "Response" },
+        { typeof(Itcher._GetDownloadKeysWithUserId_d__7), 100663318, "Response" },
+        { typeof(Itcher._GetPurchasesWithUserId_d__8), 100663324, "response" },
+        { typeof(Itcher._GetPurchasesWithEmail_d__9), 100663330, "response" },
+        { typeof(Itcher._GetPurchasesInternal_d__10), 100663336, "response" },
     };
+
+    /// <summary>The mod's onComplete: it keeps the result it got and the response it read through it.</summary>
+    private static Il2CppSystem.Action<T> OnComplete<T>(List<(IntPtr, IntPtr)> got, string response) where T : ItcherRequestResult
+        => (Action<T>)(r => got.Add((r.Pointer, ((Il2CppObjectBase)typeof(T).GetProperty(response).GetValue(r)).Pointer)));
 
     /// <summary>Native name of an iterator field from its proxy's property name.</summary>
     private static string NativeName(string property) => property switch
@@ -114,9 +119,11 @@ public unsafe class ItchToolsTests
 
     [Theory]
     [MemberData(nameof(Iterators))]
-    public void CoroutineRunsThroughItsIteratorProxy(Type iterator, int ctorToken)
+    public void CoroutineRunsThroughItsIteratorProxy(Type iterator, int ctorToken, string response)
     {
         var klass = ClassOf(iterator);
+        var resultType = iterator.GetProperty("onComplete").PropertyType.GetGenericArguments()[0];
+        IntPtr resultClass = ClassOf(resultType), result = IntPtr.Zero, responseObject = IntPtr.Zero;
         ref int state(IntPtr self) => ref Native.Field<int>(self, klass, "<>1__state");
         var yielded = New<Il2CppSystem.Object>();
         var log = new List<string>();
@@ -125,17 +132,26 @@ public unsafe class ItchToolsTests
         Native.On(klass, ctorToken + 2, (self, args) =>
         {
             Native.Field<IntPtr>(self, klass, "<>2__current") = yielded;
-            return Native.Box(++state(self) < 3);
+            if (++state(self) < 3)
+                return Native.Box(true);
+            result = IL2CPP.il2cpp_object_new(resultClass);
+            responseObject = IL2CPP.il2cpp_object_new(ClassOf(resultType.GetProperty(response).PropertyType));
+            Native.Field<IntPtr>(result, resultClass, response) = responseObject;
+            Native.Call(Native.Field<IntPtr>(self, klass, "onComplete"), result);
+            return Native.Box(false);
         });
         Native.On(klass, ctorToken + 3, (self, args) => Native.Field<IntPtr>(self, klass, "<>2__current"));
         Native.On(klass, ctorToken + 4, (self, args) => { log.Add("Reset"); return IntPtr.Zero; });
         Native.On(klass, ctorToken + 5, (self, args) => Native.Field<IntPtr>(self, klass, "<>2__current"));
 
         dynamic it = Activator.CreateInstance(iterator, 0);
+        var got = new List<(IntPtr, IntPtr)>();
+        it.onComplete = (dynamic)typeof(ItchToolsTests).GetMethod(nameof(OnComplete), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(resultType).Invoke(null, [got, response]);
         var steps = 0;
         while (it.MoveNext())
             steps++;
         Assert.Equal((2, 3), (steps, (int)it.__1__state));
+        Assert.Equal(new[] { (result, responseObject) }, got);
         Assert.Equal(yielded, ((Il2CppObjectBase)it.System_Collections_IEnumerator_Current).Pointer);
         Assert.Equal(yielded, ((Il2CppObjectBase)it.System_Collections_Generic_IEnumerator_System_Object__Current).Pointer);
         it.System_Collections_IEnumerator_Reset();
