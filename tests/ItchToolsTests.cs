@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Epic.OnlineServices;
 using Epic.OnlineServices.RTCAdmin;
 using Il2CppInterop.Runtime;
@@ -103,10 +102,6 @@ public unsafe class ItchToolsTests
         { typeof(Itcher._GetPurchasesInternal_d__10), 100663336, "response" },
     };
 
-    /// <summary>The mod's onComplete: it keeps the result it got and the response it read through it.</summary>
-    private static Il2CppSystem.Action<T> OnComplete<T>(List<(IntPtr, IntPtr)> got, string response) where T : ItcherRequestResult
-        => (Action<T>)(r => got.Add((r.Pointer, ((Il2CppObjectBase)typeof(T).GetProperty(response).GetValue(r)).Pointer)));
-
     /// <summary>Native name of an iterator field from its proxy's property name.</summary>
     private static string NativeName(string property) => property switch
     {
@@ -146,7 +141,8 @@ public unsafe class ItchToolsTests
 
         dynamic it = Activator.CreateInstance(iterator, 0);
         var got = new List<(IntPtr, IntPtr)>();
-        it.onComplete = (dynamic)typeof(ItchToolsTests).GetMethod(nameof(OnComplete), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(resultType).Invoke(null, [got, response]);
+        // The mod's onComplete keeps the result it got and the response it read through it.
+        it.onComplete = (dynamic)(Action<ItcherRequestResult>)(r => got.Add((r.Pointer, ((Il2CppObjectBase)resultType.GetProperty(response).GetValue(r)).Pointer)));
         var steps = 0;
         while (it.MoveNext())
             steps++;
