@@ -38,7 +38,7 @@ public static unsafe class IL2CPP
     // base class declares sits at the same place in every subclass, and every object has room for
     // all of them.
     private const int Header = 16, Slots = 128;
-    internal const int ArrayData = 32;
+    internal const int ArrayLength = 24, ArrayData = 32;
 
     private static readonly Dictionary<string, IntPtr> ClassByKey = new();
     private static readonly Dictionary<IntPtr, NativeClass> Classes = new(), ClassOfType = new();
@@ -102,7 +102,7 @@ public static unsafe class IL2CPP
     public static IntPtr il2cpp_array_new(IntPtr elementTypeInfo, ulong length)
     {
         var array = Alloc(Class($"{elementTypeInfo}[]", Classes[elementTypeInfo].Name + "[]"), ArrayData + 8 * (int)length);
-        *(long*)(array + 24) = (long)length;
+        *(long*)(array + ArrayLength) = (long)length;
         return array;
     }
 

@@ -51,7 +51,7 @@ namespace Il2CppSystem
         public unsafe Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
         {
             var elements = (IntPtr*)(typeArguments.Pointer + IL2CPP.ArrayData);
-            var arguments = new IntPtr[*(long*)(typeArguments.Pointer + 24)];
+            var arguments = new IntPtr[*(long*)(typeArguments.Pointer + IL2CPP.ArrayLength)];
             for (var i = 0; i < arguments.Length; i++)
                 arguments[i] = IL2CPP.il2cpp_class_from_system_type(elements[i]);
             var generic = IL2CPP.MakeGenericClass(IL2CPP.il2cpp_class_from_system_type(Pointer), arguments);
