@@ -115,12 +115,20 @@ public unsafe class LibraryTests
 
         // Each field reads what the native side stored under its name, and a cleared one reads null.
         IntPtr self = ((Il2CppObjectBase)descriptor).Pointer;
-        foreach (var property in kind.GetProperties().Where(p => p.DeclaringType == kind && p.CanWrite))
+        foreach (var property in kind.GetProperties().Where(p => p.DeclaringType == kind && p.CanWrite && !p.PropertyType.IsEnum))
         {
             var stored = Native.Field<IntPtr>(self, klass, property.Name) = New<Object>();
             Assert.Equal(stored, ((Il2CppObjectBase)property.GetValue((object)descriptor)).Pointer);
             property.SetValue((object)descriptor, null);
             Assert.Equal(IntPtr.Zero, Native.Field<IntPtr>(self, klass, property.Name));
+        }
+        if (kind == typeof(XElementAttributePropertyDescriptor))
+        {
+            // Its change state is the change kind itself, held in the field.
+            Native.Field<int>(self, klass, "changeState") = 2;
+            Assert.Equal(2, (int)descriptor.changeState);
+            descriptor.changeState = (XObjectChange)3;
+            Assert.Equal(3, Native.Field<int>(self, klass, "changeState"));
         }
     }
 

@@ -119,14 +119,10 @@ public class XElementAttributePropertyDescriptor : XPropertyDescriptor<Il2CppSys
 		set => IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value), IL2CPP.Il2CppObjectBaseToPtr(value));
 	}
 
-	public unsafe Il2CppSystem.Xml.Linq.XAttribute changeState
+	public unsafe Il2CppSystem.Xml.Linq.XObjectChange changeState
 	{
-		get
-		{
-			var ptr = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState));
-			return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Xml.Linq.XAttribute>(ptr);
-		}
-		set => IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState), IL2CPP.Il2CppObjectBaseToPtr(value));
+		get => *(Il2CppSystem.Xml.Linq.XObjectChange*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState));
+		set => *(Il2CppSystem.Xml.Linq.XObjectChange*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState)) = value;
 	}
 
 	// Nested types
