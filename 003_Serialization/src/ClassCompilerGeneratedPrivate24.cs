@@ -25,5 +25,5 @@ public class ClassCompilerGeneratedPrivate24 : Il2CppObjectBase
     /// Reads the class pointer stored by the static constructor.
     /// </summary>
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-    new public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ClassCompilerGeneratedPrivate24>.NativeClassPtr));
+    public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ClassCompilerGeneratedPrivate24>.NativeClassPtr));
 }
