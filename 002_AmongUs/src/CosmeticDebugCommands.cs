@@ -21,10 +21,9 @@ public abstract class CosmeticDebugCommands : Il2CppSystem.Object
     public static unsafe void AddCommands()
     {
         nint exception;
-        nint* ptr = null;
         // Static method, so the instance argument is zero; it takes no parameters, so the argument
         // array is null.
-        var __result__ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCommands_Public_Static_Void_0, (nint)0, (void**)ptr, out exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCommands_Public_Static_Void_0, nint.Zero, null, out exception);
         // Native errors come back through the out parameter rather than being thrown, so this
         // rethrows them as managed exceptions.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

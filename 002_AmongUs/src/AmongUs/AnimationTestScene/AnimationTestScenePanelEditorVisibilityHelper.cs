@@ -1,11 +1,9 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace AmongUs.AnimationTestScene;
 
-// Namespace: AmongUs.AnimationTestScene
 public class AnimationTestScenePanelEditorVisibilityHelper : MonoBehaviour
 {
 	private static readonly nint NativeFieldInfoPtr_root;
@@ -16,21 +14,21 @@ public class AnimationTestScenePanelEditorVisibilityHelper : MonoBehaviour
 	{
 		get
 		{
-			nint fieldAddress = nint.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_root));
+			nint fieldAddress = nint.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_root));
 			nint value = *(nint*)fieldAddress;
 			return value == 0 ? null : Il2CppObjectPool.Get<GameObject>(value);
 		}
 		set
 		{
-			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.FieldWriteWbarrierStub(pointer, nint.Add(pointer, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_root)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(pointer, nint.Add(pointer, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_root)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
 	public unsafe AnimationTestScenePanelEditorVisibilityHelper()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationTestScenePanelEditorVisibilityHelper>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out nint exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
