@@ -40,7 +40,7 @@ public class XAttributeValuePropertyDescriptor : XPropertyDescriptor<Il2CppSyste
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), this.Pointer, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result comes back boxed; the bool is read from inside the box.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
     public override unsafe Il2CppSystem.Object GetValue(Il2CppSystem.Object component)
@@ -106,7 +106,7 @@ public class XAttributeValuePropertyDescriptor : XPropertyDescriptor<Il2CppSyste
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reads the attribute reference at its native field offset; zero yields null.
-            IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attribute));
+            IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attribute));
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Xml.Linq.XAttribute>(intPtr2);
         }
         set
@@ -114,7 +114,7 @@ public class XAttributeValuePropertyDescriptor : XPropertyDescriptor<Il2CppSyste
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The barriered write keeps the native collector aware of the stored reference; null
             // stores zero.
-            IL2CPP.FieldWriteWbarrierStub((IntPtr)(void*)intPtr, (IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attribute)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attribute)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -110,19 +110,19 @@ public class XElementAttributePropertyDescriptor : XPropertyDescriptor<Il2CppSys
 			// The field offset is read from the native runtime on every access, so a layout change
 			// in the native class needs no edit here; a zero pointer maps to null rather than a
 			// wrapper.
-			var ptr = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
+			var ptr = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
 			return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<XDeferredSingleton<Il2CppSystem.Xml.Linq.XAttribute>>(ptr);
 		}
 		// Writes go through the write-barrier stub so the native garbage collector sees the new
 		// reference; a plain pointer store could let the referenced object be collected or moved
 		// unnoticed.
-		set => IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value), IL2CPP.Il2CppObjectBaseToPtr(value));
+		set => IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value), IL2CPP.Il2CppObjectBaseToPtr(value));
 	}
 
 	public unsafe Il2CppSystem.Xml.Linq.XObjectChange changeState
 	{
-		get => *(Il2CppSystem.Xml.Linq.XObjectChange*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState));
-		set => *(Il2CppSystem.Xml.Linq.XObjectChange*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState)) = value;
+		get => *(Il2CppSystem.Xml.Linq.XObjectChange*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState));
+		set => *(Il2CppSystem.Xml.Linq.XObjectChange*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState)) = value;
 	}
 
 	// Nested types

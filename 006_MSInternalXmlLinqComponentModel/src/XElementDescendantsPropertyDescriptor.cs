@@ -26,10 +26,9 @@ public class XElementDescendantsPropertyDescriptor : global::MS.Internal.Xml.Lin
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			void** ptr = null;
 			// The constructor is invoked by hand after il2cpp_object_new, because allocating the
 			// native object does not run its constructor.
-			IntPtr utf16String = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)ptr, out intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -41,8 +40,8 @@ public class XElementDescendantsPropertyDescriptor : global::MS.Internal.Xml.Lin
 		{
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*(IntPtr*)ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(e);
-			*(IntPtr*)((nuint)ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(n);
+			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(e);
+			ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(n);
 			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetValue_b__3_0_Internal_IEnumerable_1_XElement_XElement_XName_0, base.Pointer, (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IEnumerable<XElement>>(intPtr2);
@@ -124,8 +123,7 @@ public class XElementDescendantsPropertyDescriptor : global::MS.Internal.Xml.Lin
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XElementDescendantsPropertyDescriptor>.NativeClassPtr))
 	{
 		IntPtr intPtr = IntPtr.Zero;
-		void** ptr = null;
-		IntPtr utf16String = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)ptr, out intPtr);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -137,7 +135,7 @@ public class XElementDescendantsPropertyDescriptor : global::MS.Internal.Xml.Lin
 	{
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*(IntPtr*)ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(component);
+		*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(component);
 		// The method is resolved through the object's virtual table first, so a native subclass
 		// override runs rather than this class's own body.
 		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), base.Pointer, (void**)ptr, out intPtr);
@@ -156,9 +154,9 @@ public class XElementDescendantsPropertyDescriptor : global::MS.Internal.Xml.Lin
 	{
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*(IntPtr*)ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sender);
-		*(IntPtr*)((nuint)ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
-		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), base.Pointer, (void**)ptr, out intPtr);
+		*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sender);
+		ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), base.Pointer, (void**)ptr, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -169,9 +167,9 @@ public class XElementDescendantsPropertyDescriptor : global::MS.Internal.Xml.Lin
 	{
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*(IntPtr*)ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sender);
-		*(IntPtr*)((nuint)ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
-		IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnChanging_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), base.Pointer, (void**)ptr, out intPtr);
+		*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sender);
+		ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnChanging_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), base.Pointer, (void**)ptr, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -204,8 +202,8 @@ public class XElementDescendantsPropertyDescriptor : global::MS.Internal.Xml.Lin
 			// The field offset is read from the native runtime at each access, so this wrapper
 			// holds no fixed layout; the getter reads the slot straight from the object's memory
 			// without a call.
-			IntPtr intPtr = (IntPtr)((byte*)(nint)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<XDeferredAxis<XElement>>(intPtr2);
 		}
 		set
@@ -225,8 +223,8 @@ public class XElementDescendantsPropertyDescriptor : global::MS.Internal.Xml.Lin
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(nint)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<XName>(intPtr2);
 		}
 		set

@@ -15,8 +15,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		public unsafe XElementElementPropertyDescriptor() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<XElementElementPropertyDescriptor>.NativeClassPtr))
 		{
 			nint exc = default(nint);
-			nint* args = null;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Any exception thrown on the native side is rethrown here in managed code before the
 			// constructor returns.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -29,7 +28,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 				nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reads the raw pointer stored at the field's native offset inside the object; the
 				// offset is looked up on every access rather than cached.
-				nint num2 = *(IntPtr*)((byte*)(void*)num + (ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
+				nint num2 = *(IntPtr*)((byte*)num + (ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
 				// An unset native field holds zero, which is reported as null instead of being
 				// wrapped.
 				if (num2 == 0)
@@ -44,7 +43,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 				// The write goes through the write-barrier stub so the native garbage collector
 				// sees the new reference; a plain pointer store would bypass it. A null value
 				// stores zero.
-				Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(basePtr, (IntPtr)((byte*)(void*)basePtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(basePtr, (IntPtr)((byte*)basePtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -53,7 +52,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			get
 			{
 				nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num2 = *(IntPtr*)((byte*)(void*)num + (ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState));
+				nint num2 = *(IntPtr*)((byte*)num + (ulong)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState));
 				if (num2 == 0)
 				{
 					return null;
@@ -63,7 +62,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			set
 			{
 				nint basePtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(basePtr, (IntPtr)((byte*)(void*)basePtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(basePtr, (IntPtr)((byte*)basePtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -72,15 +71,14 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* args = stackalloc nint[1];
-			*(IntPtr*)args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(component);
+			*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(component);
 			// The method is resolved through the object's own virtual table before invoking, so a
 			// native subclass override runs instead of this class's implementation.
 			nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint num2 = num;
 			// A zero pointer from the native call maps to null; any other pointer is wrapped
 			// through the object pool rather than by constructing a new proxy directly.
-			return (num2 != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num2) : null;
+			return (num != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num) : null;
 		}
 
 		public override unsafe void OnChanged(Il2CppSystem.Object sender, Il2CppSystem.Xml.Linq.XObjectChangeEventArgs args)
@@ -88,8 +86,8 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* args2 = stackalloc nint[2];
-			*(IntPtr*)args2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sender);
-			*(IntPtr*)((byte*)args2 + (nuint)1 * (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+			*args2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sender);
+			args2[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
 			// Arguments are packed in declared order, sender first and the event args second;
 			// swapping them would pass the wrong objects to the native handler.
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args2, out exc);
@@ -101,8 +99,8 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* args2 = stackalloc nint[2];
-			*(IntPtr*)args2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sender);
-			*(IntPtr*)((byte*)args2 + (nuint)1 * (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+			*args2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sender);
+			args2[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
 			// Same dispatch as the change handler, but resolved against the pre-change
 			// notification method.
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnChanging_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args2, out exc);
@@ -156,8 +154,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			public unsafe __c() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<XElementElementPropertyDescriptor.__c>.NativeClassPtr))
 			{
 				nint exc = default(nint);
-				nint* args = null;
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -179,12 +176,11 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 				{
 					IntPtr ptr;
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&ptr));
-					nint num = ptr;
-					return (num != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<XElementElementPropertyDescriptor.__c>(num) : null;
+					return (ptr != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<XElementElementPropertyDescriptor.__c>(ptr) : null;
 				}
 				set
 				{
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -197,12 +193,11 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 				{
 					IntPtr ptr;
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__3_0, (void*)(&ptr));
-					nint num = ptr;
-					return (num != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Xml.Linq.XElement, Il2CppSystem.Xml.Linq.XName, Il2CppSystem.Xml.Linq.XElement>>(num) : null;
+					return (ptr != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Xml.Linq.XElement, Il2CppSystem.Xml.Linq.XName, Il2CppSystem.Xml.Linq.XElement>>(ptr) : null;
 				}
 				set
 				{
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__3_0, (void*)(IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__3_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -211,13 +206,12 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
 				nint* args = stackalloc nint[2];
-				*(IntPtr*)args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(e);
-				*(IntPtr*)((byte*)args + (nuint)1 * (nuint)sizeof(IntPtr)) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(n);
+				*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(e);
+				args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(n);
 				// Invoked directly without a virtual lookup, since the nested class is sealed.
 				nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetValue_b__3_0_Internal_XElement_XElement_XName_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint num2 = num;
-				return (num2 != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Xml.Linq.XElement>(num2) : null;
+				return (num != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Xml.Linq.XElement>(num) : null;
 			}
 
 			static __c()

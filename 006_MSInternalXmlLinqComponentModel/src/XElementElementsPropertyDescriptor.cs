@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
@@ -33,21 +32,11 @@ public class XElementElementsPropertyDescriptor : XPropertyDescriptor<XElement, 
 		{
 			// Reads the field straight from native memory at the runtime-reported offset, so the
 			// offset always comes from the runtime and is never cached as a constant.
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(XElementElementsPropertyDescriptor.NativeFieldInfoPtr_value));
-			IntPtr intPtr2 = intPtr;
-			XDeferredAxis<XElement> result;
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(XElementElementsPropertyDescriptor.NativeFieldInfoPtr_value));
 			// A zero pointer means the native field is null, and it maps to null rather than to a
 			// wrapper around nothing.
-			if (intPtr2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				// The pool hands back a managed wrapper for the native object behind the pointer.
-				result = Il2CppObjectPool.Get<XDeferredAxis<XElement>>(intPtr2);
-			}
-			return result;
+			// The pool hands back a managed wrapper for the native object behind the pointer.
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<XDeferredAxis<XElement>>(intPtr);
 		}
 		set
 		{
@@ -55,7 +44,7 @@ public class XElementElementsPropertyDescriptor : XPropertyDescriptor<XElement, 
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Writes go through the write-barrier stub so the native garbage collector sees the
 			// new reference; a plain store could let the referenced object be collected or missed.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(XElementElementsPropertyDescriptor.NativeFieldInfoPtr_value), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(XElementElementsPropertyDescriptor.NativeFieldInfoPtr_value), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -63,24 +52,14 @@ public class XElementElementsPropertyDescriptor : XPropertyDescriptor<XElement, 
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(XElementElementsPropertyDescriptor.NativeFieldInfoPtr_changeState));
-			IntPtr intPtr2 = intPtr;
-			Object result;
-			if (intPtr2 == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<Object>(intPtr2);
-			}
-			return result;
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(XElementElementsPropertyDescriptor.NativeFieldInfoPtr_changeState));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Object>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same write-barrier rule as for value: assigning null stores a zero pointer.
-			IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(XElementElementsPropertyDescriptor.NativeFieldInfoPtr_changeState), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(XElementElementsPropertyDescriptor.NativeFieldInfoPtr_changeState), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -96,19 +75,9 @@ public class XElementElementsPropertyDescriptor : XPropertyDescriptor<XElement, 
 		// pointer, not rejected here.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(component);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementElementsPropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementElementsPropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr2 = value;
-		Object result;
-		if (value == IntPtr.Zero)
-		{
-			result = null;
-		}
-		else
-		{
-			result = Il2CppObjectPool.Get<Object>(intPtr2);
-		}
-		return result;
+		return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Object>(value);
 	}
 
 	/// <summary>
@@ -123,7 +92,7 @@ public class XElementElementsPropertyDescriptor : XPropertyDescriptor<XElement, 
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(sender);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementElementsPropertyDescriptor.NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementElementsPropertyDescriptor.NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -138,7 +107,7 @@ public class XElementElementsPropertyDescriptor : XPropertyDescriptor<XElement, 
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(sender);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementElementsPropertyDescriptor.NativeMethodInfoPtr_OnChanging_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementElementsPropertyDescriptor.NativeMethodInfoPtr_OnChanging_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -204,17 +173,7 @@ public class XElementElementsPropertyDescriptor : XPropertyDescriptor<XElement, 
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(XElementElementsPropertyDescriptor.__c.NativeFieldInfoPtr___9, &value);
-				IntPtr intPtr = value;
-				XElementElementsPropertyDescriptor.__c result;
-				if (value == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<XElementElementsPropertyDescriptor.__c>(intPtr);
-				}
-				return result;
+				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<XElementElementsPropertyDescriptor.__c>(value);
 			}
 			set
 			{
@@ -232,17 +191,7 @@ public class XElementElementsPropertyDescriptor : XPropertyDescriptor<XElement, 
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(XElementElementsPropertyDescriptor.__c.NativeFieldInfoPtr___9__3_0, &value);
-				IntPtr intPtr = value;
-				Il2CppSystem.Func<XElement, XName, IEnumerable<XElement>> result;
-				if (value == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Func<XElement, XName, IEnumerable<XElement>>>(intPtr);
-				}
-				return result;
+				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<XElement, XName, IEnumerable<XElement>>>(value);
 			}
 			set
 			{
@@ -259,19 +208,9 @@ public class XElementElementsPropertyDescriptor : XPropertyDescriptor<XElement, 
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(n);
 			// Invoked directly rather than through the virtual table, since the closure method is
 			// not virtual.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(XElementElementsPropertyDescriptor.__c.NativeMethodInfoPtr__GetValue_b__3_0_Internal_IEnumerable_1_XElement_XElement_XName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(XElementElementsPropertyDescriptor.__c.NativeMethodInfoPtr__GetValue_b__3_0_Internal_IEnumerable_1_XElement_XElement_XName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr2 = value;
-			IEnumerable<XElement> result;
-			if (value == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<IEnumerable<XElement>>(intPtr2);
-			}
-			return result;
+			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerable<XElement>>(value);
 		}
 
 		unsafe static __c()

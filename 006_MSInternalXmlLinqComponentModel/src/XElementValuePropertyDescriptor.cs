@@ -43,7 +43,7 @@ public class XElementValuePropertyDescriptor : XPropertyDescriptor<Il2CppSystem.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns a boxed bool; unboxing reads the raw value from inside the
             // box.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
     public override unsafe Il2CppSystem.Object GetValue(Il2CppSystem.Object component)
@@ -112,7 +112,7 @@ public class XElementValuePropertyDescriptor : XPropertyDescriptor<Il2CppSystem.
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reads the field directly at its native offset inside the object; a zero pointer
             // comes back as null.
-            IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_element));
+            IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_element));
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Xml.Linq.XElement>(intPtr2);
         }
         set
@@ -120,7 +120,7 @@ public class XElementValuePropertyDescriptor : XPropertyDescriptor<Il2CppSystem.
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes through the write-barrier helper so the native garbage collector sees the new
             // reference; a null value stores zero.
-            IL2CPP.FieldWriteWbarrierStub((IntPtr)(void*)intPtr, (IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_element)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_element)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

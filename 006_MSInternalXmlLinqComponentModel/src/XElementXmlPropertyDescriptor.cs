@@ -73,7 +73,7 @@ public class XElementXmlPropertyDescriptor : XPropertyDescriptor<Il2CppSystem.Xm
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Raw read at the field's native offset; zero maps to null.
-            IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_element));
+            IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_element));
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Xml.Linq.XElement>(intPtr2);
         }
         set
@@ -81,7 +81,7 @@ public class XElementXmlPropertyDescriptor : XPropertyDescriptor<Il2CppSystem.Xm
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the write barrier so the native collector tracks the
             // reference.
-            IL2CPP.FieldWriteWbarrierStub((IntPtr)(void*)intPtr, (IntPtr)((byte*)(void*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_element)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_element)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
@@ -49,13 +48,12 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
   {
     // The managed name is converted to a native string so it can be passed by pointer in the
     // argument block.
-    System.IntPtr num = IL2CPP.ManagedStringToIl2Cpp(name);
     System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
-    *(System.IntPtr*) intPtr1 = num;
+    *intPtr1 = IL2CPP.ManagedStringToIl2Cpp(name);
     System.IntPtr exc = new System.IntPtr();
     // The native constructor is called directly, not through virtual lookup, because constructors
     // do not dispatch.
-    IL2CPP.il2cpp_runtime_invoke(XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
+    IL2CPP.il2cpp_runtime_invoke(XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exc);
     // A native exception stored in exc is rethrown here as a managed exception. The object then
     // stays allocated but not constructed.
     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -66,16 +64,15 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
     get
     {
       // Fails before any native call if this wrapper has no native object behind it.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       System.IntPtr exc = new System.IntPtr();
-      void** parms = (void**) null;
       // The override is looked up on the object's runtime class, so a native subclass's version
       // runs instead of this class's slot.
-      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_ComponentType_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), parms, out exc);
+      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_ComponentType_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A zero result means the native property returned null. Any other value is handed out as a
       // pooled managed wrapper.
-      return num == System.IntPtr.Zero ? (Il2CppSystem.Type) null : Il2CppObjectPool.Get<Il2CppSystem.Type>(num);
+      return num == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Type>(num);
     }
   }
 
@@ -83,14 +80,13 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
   {
     get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       System.IntPtr exc = new System.IntPtr();
-      void** parms = (void**) null;
       // The runtime returns value types boxed, so the bool is read by unboxing the result.
-      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), parms, out exc);
+      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The result is read without a null check, so the native getter must return a boxed bool.
-      return *(bool*) ((void*) IL2CPP.il2cpp_object_unbox(num));
+      return *(bool*) IL2CPP.il2cpp_object_unbox(num);
     }
   }
 
@@ -98,12 +94,11 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
   {
     get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       System.IntPtr exc = new System.IntPtr();
-      void** parms = (void**) null;
-      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_PropertyType_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), parms, out exc);
+      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_PropertyType_Public_Virtual_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
-      return num == System.IntPtr.Zero ? (Il2CppSystem.Type) null : Il2CppObjectPool.Get<Il2CppSystem.Type>(num);
+      return num == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Type>(num);
     }
   }
 
@@ -111,27 +106,26 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
   {
     get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       System.IntPtr exc = new System.IntPtr();
-      void** parms = (void**) null;
-      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_SupportsChangeEvents_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), parms, out exc);
+      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_get_SupportsChangeEvents_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
-      return *(bool*) ((void*) IL2CPP.il2cpp_object_unbox(num));
+      return *(bool*) IL2CPP.il2cpp_object_unbox(num);
     }
   }
 
   public override unsafe void AddValueChanged(Il2CppSystem.Object component, Il2CppSystem.EventHandler handler)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     // Arguments go in native parameter order: the component first, then the handler. Swapping them
     // would pass each value to the wrong parameter.
     System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
-    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) component);
-    intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) handler);
+    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(component);
+    intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr(handler);
     System.IntPtr exc = new System.IntPtr();
     // The same handler and component must later be given to RemoveValueChanged to undo this
     // subscription, as matching is done on the native side.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_AddValueChanged_Public_Virtual_Void_Object_EventHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_AddValueChanged_Public_Virtual_Void_Object_EventHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exc);
     // Any native error is raised only after the call returns, so a failed subscription still
     // surfaces as a managed exception.
     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -139,63 +133,63 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
 
   public override unsafe bool CanResetValue(Il2CppSystem.Object component)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
-    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) component);
+    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(component);
     System.IntPtr exc = new System.IntPtr();
     // Only the component is passed. The boxed bool result is unboxed below.
-    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_CanResetValue_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
+    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_CanResetValue_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
-    return *(bool*) ((void*) IL2CPP.il2cpp_object_unbox(num));
+    return *(bool*) IL2CPP.il2cpp_object_unbox(num);
   }
 
   public override unsafe void RemoveValueChanged(Il2CppSystem.Object component, Il2CppSystem.EventHandler handler)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
-    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) component);
-    intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) handler);
+    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(component);
+    intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr(handler);
     System.IntPtr exc = new System.IntPtr();
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_RemoveValueChanged_Public_Virtual_Void_Object_EventHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_RemoveValueChanged_Public_Virtual_Void_Object_EventHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   public override unsafe void ResetValue(Il2CppSystem.Object component)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
-    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) component);
+    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(component);
     System.IntPtr exc = new System.IntPtr();
     // The reset is carried out entirely on the native side against the given component.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_ResetValue_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_ResetValue_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   public override unsafe void SetValue(Il2CppSystem.Object component, Il2CppSystem.Object value)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     // The component is passed first and the new value second. A null value is passed as a zero
     // pointer.
     System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
-    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) component);
-    intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(component);
+    intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
     System.IntPtr exc = new System.IntPtr();
     // Whether a read-only property or a wrong value type is rejected is decided by the native
     // implementation. Its error reaches the caller through exc.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   public override unsafe bool ShouldSerializeValue(Il2CppSystem.Object component)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
-    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) component);
+    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(component);
     System.IntPtr exc = new System.IntPtr();
     // Dispatches virtually, so a native override can change the serialization answer.
-    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_ShouldSerializeValue_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
+    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_ShouldSerializeValue_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
-    return *(bool*) ((void*) IL2CPP.il2cpp_object_unbox(num));
+    return *(bool*) IL2CPP.il2cpp_object_unbox(num);
   }
 
   /// <summary>
@@ -204,13 +198,13 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
   /// </summary>
   public virtual unsafe void OnChanged(Il2CppSystem.Object sender, XObjectChangeEventArgs args)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     // The sender goes first and the event arguments second, matching the native handler signature.
     System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
-    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) sender);
-    intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) args);
+    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(sender);
+    intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
     System.IntPtr exc = new System.IntPtr();
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_OnChanged_Protected_Virtual_New_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_OnChanged_Protected_Virtual_New_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -220,13 +214,13 @@ public class XPropertyDescriptor<T, TProperty> : PropertyDescriptor
   /// </summary>
   public virtual unsafe void OnChanging(Il2CppSystem.Object sender, XObjectChangeEventArgs args)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
-    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) sender);
-    intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) args);
+    *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(sender);
+    intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
     System.IntPtr exc = new System.IntPtr();
     // Virtual lookup ensures a native override of the changing handler is the one invoked.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_OnChanging_Protected_Virtual_New_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_OnChanging_Protected_Virtual_New_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 

@@ -24,8 +24,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		public unsafe XTypeDescriptionProvider() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XTypeDescriptionProvider<T>>.NativeClassPtr))
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(XTypeDescriptionProvider<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(XTypeDescriptionProvider<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// A native exception is caught in intPtr and rethrown here as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -37,10 +37,9 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		{
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-			void** ptr = null;
 			// Looked up through the virtual table per call so a native subclass's override is
 			// honoured.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XTypeDescriptor<T>.NativeMethodInfoPtr_GetProperties_Public_Virtual_PropertyDescriptorCollection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XTypeDescriptor<T>.NativeMethodInfoPtr_GetProperties_Public_Virtual_PropertyDescriptorCollection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero native result becomes null rather than an empty collection.
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PropertyDescriptorCollection>(intPtr2);

@@ -31,19 +31,9 @@ namespace Il2CppSystem.Xml.Linq
             *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NameSerializer.NativeMethodInfoPtr_System_Runtime_Serialization_IObjectReference_GetRealObject_Private_Virtual_Final_New_Object_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            nint intPtr3 = intPtr2;
-            Il2CppSystem.Object result;
             // A zero return becomes null. Otherwise the object pool hands back a wrapper for the
             // native pointer rather than always allocating one.
-            if (intPtr2 == 0)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
-            }
-            return result;
+            return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
         }
         public unsafe void System_Runtime_Serialization_ISerializable_GetObjectData(Il2CppSystem.Runtime.Serialization.SerializationInfo info, Il2CppSystem.Runtime.Serialization.StreamingContext context)
         {
