@@ -53,7 +53,7 @@ public partial class Itcher : Il2CppSystem.Object
         IntPtr intPtr2;
         IntPtr* intPtr3 = stackalloc IntPtr[1];
         *intPtr3 = IL2CPP.Il2CppObjectBaseToPtr(parent);
-        IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_MonoBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_MonoBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -69,9 +69,7 @@ public partial class Itcher : Il2CppSystem.Object
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMe_Public_IEnumerator_Action_1_ItcherMeRequestResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr4 = intPtr3;
-        Il2CppSystem.Collections.IEnumerator result = ((intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr4));
-        return result;
+        return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
     }
 
     /// <summary>
@@ -83,13 +81,11 @@ public partial class Itcher : Il2CppSystem.Object
         IntPtr intPtr;
         IntPtr* intPtr2 = stackalloc IntPtr[3];
         *intPtr2 = (IntPtr)(&gameId);
-        (intPtr2 + 1)[0] = (IntPtr)(&userId);
-        (intPtr2 + 2)[0] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
+        intPtr2[1] = (IntPtr)(&userId);
+        intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDownloadKeysWithUserId_Public_IEnumerator_Int32_Int32_Action_1_ItcherDownloadKeysResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr4 = intPtr3;
-        Il2CppSystem.Collections.IEnumerator result = ((intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr4));
-        return result;
+        return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
     }
 
     public unsafe Il2CppSystem.Collections.IEnumerator GetPurchasesWithUserId(int gameId, int userId, Il2CppSystem.Action<ItcherPurchasesResult> onComplete)
@@ -98,13 +94,11 @@ public partial class Itcher : Il2CppSystem.Object
         IntPtr intPtr;
         IntPtr* intPtr2 = stackalloc IntPtr[3];
         *intPtr2 = (IntPtr)(&gameId);
-        (intPtr2 + 1)[0] = (IntPtr)(&userId);
-        (intPtr2 + 2)[0] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
+        intPtr2[1] = (IntPtr)(&userId);
+        intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPurchasesWithUserId_Public_IEnumerator_Int32_Int32_Action_1_ItcherPurchasesResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr4 = intPtr3;
-        Il2CppSystem.Collections.IEnumerator result = ((intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr4));
-        return result;
+        return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
     }
 
     /// <summary>
@@ -116,13 +110,11 @@ public partial class Itcher : Il2CppSystem.Object
         IntPtr intPtr;
         IntPtr* intPtr2 = stackalloc IntPtr[3];
         *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(email);
-        (intPtr2 + 1)[0] = (IntPtr)(&gameId);
-        (intPtr2 + 2)[0] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
+        intPtr2[1] = (IntPtr)(&gameId);
+        intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPurchasesWithEmail_Public_IEnumerator_String_Int32_Action_1_ItcherPurchasesResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr4 = intPtr3;
-        Il2CppSystem.Collections.IEnumerator result = ((intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr4));
-        return result;
+        return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
     }
 
     /// <summary>
@@ -135,12 +127,10 @@ public partial class Itcher : Il2CppSystem.Object
         IntPtr intPtr;
         IntPtr* intPtr2 = stackalloc IntPtr[2];
         *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(url);
-        (intPtr2 + 1)[0] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
+        intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPurchasesInternal_Private_IEnumerator_String_Action_1_ItcherPurchasesResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr4 = intPtr3;
-        Il2CppSystem.Collections.IEnumerator result = ((intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr4));
-        return result;
+        return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
     }
 
     /// <summary>
