@@ -13,10 +13,9 @@ public class ItcherDownloadKeysResponse : Il2CppSystem.Object {
   private static readonly IntPtr NativeFieldInfoPtr_download_key;
   private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
   public unsafe ItcherDownloadKeysResponse() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItcherDownloadKeysResponse>.NativeClassPtr)) {
-    IntPtr a;
-    IntPtr* c = null;
-    IntPtr e = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)c, out a);
-    Il2CppException.RaiseExceptionIfNecessary(a);
+    IntPtr exc;
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   /// <summary>
@@ -39,20 +38,14 @@ public class ItcherDownloadKeysResponse : Il2CppSystem.Object {
   /// </summary>
   public unsafe Il2CppStringArray errors {
     get {
-      var a = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors));
-      var c = *(IntPtr*)a;
-      Il2CppStringArray e;
+      var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors));
+      var value = *(IntPtr*)fieldAddress;
       // A zero native pointer maps to null instead of a wrapper around address zero.
-      if (c == IntPtr.Zero) {
-        e = null;
-      } else {
-        e = Il2CppObjectPool.Get<Il2CppStringArray>(c);
-      }
-      return e;
+      return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(value);
     }
     set {
-      var a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.FieldWriteWbarrierStub(a, (IntPtr)((byte*)a + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors)), IL2CPP.Il2CppObjectBaseToPtr(value));
+      var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.FieldWriteWbarrierStub(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -61,20 +54,14 @@ public class ItcherDownloadKeysResponse : Il2CppSystem.Object {
   /// </summary>
   public unsafe ItcherDownloadKey download_key {
     get {
-      var a = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_download_key));
-      var c = *(IntPtr*)a;
-      ItcherDownloadKey e;
-      if (c == IntPtr.Zero) {
-        e = null;
-      } else {
-        e = Il2CppObjectPool.Get<ItcherDownloadKey>(c);
-      }
-      return e;
+      var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_download_key));
+      var value = *(IntPtr*)fieldAddress;
+      return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ItcherDownloadKey>(value);
     }
     set {
-      var a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The value's native pointer is stored, so both wrappers afterwards share one native object.
-      IL2CPP.FieldWriteWbarrierStub(a, (IntPtr)((byte*)a + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_download_key)), IL2CPP.Il2CppObjectBaseToPtr(value));
+      IL2CPP.FieldWriteWbarrierStub(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_download_key)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

@@ -18,12 +18,11 @@ public class ItcherMeResponse : Il2CppSystem.Object {
   /// native field initializers take effect.
   /// </summary>
   public unsafe ItcherMeResponse() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItcherMeResponse>.NativeClassPtr)) {
-    IntPtr a;
-    IntPtr* c = null;
-    IntPtr e = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)c, out a);
+    IntPtr exc;
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     // A native exception is reported through the out pointer rather than thrown, and is rethrown
     // here as a managed one.
-    Il2CppException.RaiseExceptionIfNecessary(a);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   /// <summary>
@@ -44,41 +43,29 @@ public class ItcherMeResponse : Il2CppSystem.Object {
     get {
       // The field's address is the object's base pointer plus the offset the runtime reports, so
       // it follows the native layout.
-      var a = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors));
-      var c = *(IntPtr*)a;
-      Il2CppStringArray e;
+      var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors));
+      var value = *(IntPtr*)fieldAddress;
       // A null native reference gives null rather than an empty array.
-      if (c == IntPtr.Zero) {
-        e = null;
-      } else {
-        e = Il2CppObjectPool.Get<Il2CppStringArray>(c);
-      }
-      return e;
+      return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(value);
     }
     set {
-      var a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The write barrier keeps the garbage collector informed of the new reference; a plain
       // pointer store would skip it.
-      IL2CPP.FieldWriteWbarrierStub(a, (IntPtr)((byte*)a + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors)), IL2CPP.Il2CppObjectBaseToPtr(value));
+      IL2CPP.FieldWriteWbarrierStub(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
   public unsafe ItcherUser user {
     get {
       // Null stays null; otherwise the pooled wrapper for that native pointer is returned.
-      var a = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_user));
-      var c = *(IntPtr*)a;
-      ItcherUser e;
-      if (c == IntPtr.Zero) {
-        e = null;
-      } else {
-        e = Il2CppObjectPool.Get<ItcherUser>(c);
-      }
-      return e;
+      var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_user));
+      var value = *(IntPtr*)fieldAddress;
+      return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ItcherUser>(value);
     }
     set {
-      var a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.FieldWriteWbarrierStub(a, (IntPtr)((byte*)a + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_user)), IL2CPP.Il2CppObjectBaseToPtr(value));
+      var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.FieldWriteWbarrierStub(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_user)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

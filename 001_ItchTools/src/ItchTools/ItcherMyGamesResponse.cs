@@ -13,10 +13,9 @@ public class ItcherMyGamesResponse : Il2CppSystem.Object {
   private static readonly IntPtr NativeFieldInfoPtr_games;
   private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
   public unsafe ItcherMyGamesResponse() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItcherMyGamesResponse>.NativeClassPtr)) {
-    IntPtr a;
-    IntPtr* c = null;
-    IntPtr e = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)c, out a);
-    Il2CppException.RaiseExceptionIfNecessary(a);
+    IntPtr exc;
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   /// <summary>
@@ -37,20 +36,14 @@ public class ItcherMyGamesResponse : Il2CppSystem.Object {
   /// </summary>
   public unsafe Il2CppStringArray errors {
     get {
-      var a = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors));
-      var c = *(IntPtr*)a;
-      Il2CppStringArray e;
-      if (c == IntPtr.Zero) {
-        e = null;
-      } else {
-        e = Il2CppObjectPool.Get<Il2CppStringArray>(c);
-      }
-      return e;
+      var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors));
+      var value = *(IntPtr*)fieldAddress;
+      return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(value);
     }
     set {
-      var a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Passing null stores a null reference, which clears the errors field.
-      IL2CPP.FieldWriteWbarrierStub(a, (IntPtr)((byte*)a + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors)), IL2CPP.Il2CppObjectBaseToPtr(value));
+      IL2CPP.FieldWriteWbarrierStub(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -59,21 +52,15 @@ public class ItcherMyGamesResponse : Il2CppSystem.Object {
   /// </summary>
   public unsafe Il2CppReferenceArray<ItcherGame> games {
     get {
-      var a = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_games));
-      var c = *(IntPtr*)a;
-      Il2CppReferenceArray<ItcherGame> e;
+      var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_games));
+      var value = *(IntPtr*)fieldAddress;
       // A missing games list reads as null, so callers must check before iterating.
-      if (c == IntPtr.Zero) {
-        e = null;
-      } else {
-        e = Il2CppObjectPool.Get<Il2CppReferenceArray<ItcherGame>>(c);
-      }
-      return e;
+      return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ItcherGame>>(value);
     }
     set {
-      var a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Stored through the barrier so the collector keeps the assigned array alive.
-      IL2CPP.FieldWriteWbarrierStub(a, (IntPtr)((byte*)a + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_games)), IL2CPP.Il2CppObjectBaseToPtr(value));
+      IL2CPP.FieldWriteWbarrierStub(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_games)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

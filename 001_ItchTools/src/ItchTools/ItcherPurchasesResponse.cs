@@ -13,10 +13,9 @@ public class ItcherPurchasesResponse : Il2CppSystem.Object {
   private static readonly IntPtr NativeFieldInfoPtr_purchases;
   private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
   public unsafe ItcherPurchasesResponse() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItcherPurchasesResponse>.NativeClassPtr)) {
-    IntPtr a;
-    IntPtr* c = null;
-    IntPtr e = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)c, out a);
-    Il2CppException.RaiseExceptionIfNecessary(a);
+    IntPtr exc;
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   /// <summary>
@@ -41,19 +40,13 @@ public class ItcherPurchasesResponse : Il2CppSystem.Object {
   /// </summary>
   public unsafe Il2CppStringArray errors {
     get {
-      var a = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors));
-      var c = *(IntPtr*)a;
-      Il2CppStringArray e;
-      if (c == IntPtr.Zero) {
-        e = null;
-      } else {
-        e = Il2CppObjectPool.Get<Il2CppStringArray>(c);
-      }
-      return e;
+      var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors));
+      var value = *(IntPtr*)fieldAddress;
+      return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(value);
     }
     set {
-      var a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.FieldWriteWbarrierStub(a, (IntPtr)((byte*)a + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors)), IL2CPP.Il2CppObjectBaseToPtr(value));
+      var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.FieldWriteWbarrierStub(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errors)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -62,22 +55,16 @@ public class ItcherPurchasesResponse : Il2CppSystem.Object {
   /// </summary>
   public unsafe Il2CppReferenceArray<ItcherPurchase> purchases {
     get {
-      var a = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_purchases));
-      var c = *(IntPtr*)a;
-      Il2CppReferenceArray<ItcherPurchase> e;
-      if (c == IntPtr.Zero) {
-        e = null;
-      } else {
-        // The object pool returns the wrapper for this native pointer rather than a copy of the
-        // data.
-        e = Il2CppObjectPool.Get<Il2CppReferenceArray<ItcherPurchase>>(c);
-      }
-      return e;
+      var fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_purchases));
+      var value = *(IntPtr*)fieldAddress;
+      // The object pool returns the wrapper for this native pointer rather than a copy of the
+      // data.
+      return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<ItcherPurchase>>(value);
     }
     set {
-      var a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Null clears the field; non-null stores the array's native pointer.
-      IL2CPP.FieldWriteWbarrierStub(a, (IntPtr)((byte*)a + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_purchases)), IL2CPP.Il2CppObjectBaseToPtr(value));
+      IL2CPP.FieldWriteWbarrierStub(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_purchases)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }
