@@ -18,7 +18,7 @@ namespace UnityEngine
             IntPtr exc = default;
             var __args = stackalloc IntPtr[1];
             __args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(message);
-            IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             // A native exception raised by the constructor is rethrown here as a managed exception
             // instead of being silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(exc);

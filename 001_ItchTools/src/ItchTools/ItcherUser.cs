@@ -23,11 +23,10 @@ namespace ItchTools
         /// </summary>
         public unsafe ItcherUser() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItcherUser>.NativeClassPtr))
         {
-            IntPtr value;
             // The constructor takes no arguments, so a null argument array is passed.
             IntPtr* intPtr = null;
             IntPtr intPtr2;
-            value = IL2CPP.il2cpp_runtime_invoke(ItcherUser.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)intPtr, out intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(ItcherUser.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)intPtr, out intPtr2);
             // A native exception raised inside the constructor comes back through the out pointer
             // and is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
