@@ -1,4 +1,4 @@
-// Plays the game's native side on the stand-in runtime for a few of the library's jobs, then drives
+// Plays the game's native side on the stand-in runtime for a few of the library's classes, then drives
 // the proxies as a mod would and prints what they computed.
 using System;
 using Il2CppInterop.Runtime;
