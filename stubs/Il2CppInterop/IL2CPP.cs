@@ -37,7 +37,7 @@ public static unsafe class IL2CPP
     // Object header: class pointer and monitor. A field's offset is keyed by its name, so a field a
     // base class declares sits at the same place in every subclass, and every object has room for
     // all of them.
-    private const int Header = 16, Slots = 128;
+    internal const int Header = 16, Slots = 128;
     internal const int ArrayLength = 24, ArrayData = 32;
 
     private static readonly Dictionary<string, IntPtr> ClassByKey = new();
@@ -110,15 +110,15 @@ public static unsafe class IL2CPP
     {
         if (str == null)
             return IntPtr.Zero;
-        var native = Alloc(Il2CppClassPointerStore<string>.NativeClassPtr, 20 + 2 * str.Length);
-        *(int*)(native + 16) = str.Length;
+        var native = Alloc(Il2CppClassPointerStore<string>.NativeClassPtr, Header + sizeof(int) + 2 * str.Length);
+        *(int*)(native + Header) = str.Length;
         fixed (char* chars = str)
-            Buffer.MemoryCopy(chars, (void*)(native + 20), 2 * str.Length, 2 * str.Length);
+            Buffer.MemoryCopy(chars, (void*)(native + Header + sizeof(int)), 2 * str.Length, 2 * str.Length);
         return native;
     }
 
     public static string Il2CppStringToManaged(IntPtr il2CppString)
-        => il2CppString == IntPtr.Zero ? null : new string((char*)(il2CppString + 20), 0, *(int*)(il2CppString + 16));
+        => il2CppString == IntPtr.Zero ? null : new string((char*)(il2CppString + Header + sizeof(int)), 0, *(int*)(il2CppString + Header));
 
     public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 

@@ -33,7 +33,7 @@ public static unsafe class Native
 
     public static IntPtr Box<T>(T value) where T : unmanaged
     {
-        var box = IL2CPP.Alloc(Il2CppClassPointerStore<T>.NativeClassPtr, 16 + sizeof(T));
+        var box = IL2CPP.Alloc(Il2CppClassPointerStore<T>.NativeClassPtr, IL2CPP.Header + sizeof(T));
         *(T*)IL2CPP.il2cpp_object_unbox(box) = value;
         return box;
     }
