@@ -38,7 +38,7 @@ public static unsafe class IL2CPP
     // base class declares sits at the same place in every subclass, and every object has room for
     // all of them.
     internal const int Header = 16, Slots = 128;
-    internal const int ArrayLength = 24, ArrayData = 32;
+    internal const int ArrayLength = 24, ArrayData = 32, StringLength = Header, StringChars = Header + sizeof(int);
 
     private static readonly Dictionary<string, IntPtr> ClassByKey = new();
     private static readonly Dictionary<IntPtr, NativeClass> Classes = new(), ClassOfType = new();
@@ -110,15 +110,15 @@ public static unsafe class IL2CPP
     {
         if (str == null)
             return IntPtr.Zero;
-        var native = Alloc(Il2CppClassPointerStore<string>.NativeClassPtr, Header + sizeof(int) + 2 * str.Length);
-        *(int*)(native + Header) = str.Length;
+        var native = Alloc(Il2CppClassPointerStore<string>.NativeClassPtr, StringChars + 2 * str.Length);
+        *(int*)(native + StringLength) = str.Length;
         fixed (char* chars = str)
-            Buffer.MemoryCopy(chars, (void*)(native + Header + sizeof(int)), 2 * str.Length, 2 * str.Length);
+            Buffer.MemoryCopy(chars, (void*)(native + StringChars), 2 * str.Length, 2 * str.Length);
         return native;
     }
 
     public static string Il2CppStringToManaged(IntPtr il2CppString)
-        => il2CppString == IntPtr.Zero ? null : new string((char*)(il2CppString + Header + sizeof(int)), 0, *(int*)(il2CppString + Header));
+        => il2CppString == IntPtr.Zero ? null : new string((char*)(il2CppString + StringChars), 0, *(int*)(il2CppString + StringLength));
 
     public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
